@@ -1,0 +1,10 @@
+using System;
+using UnityEngine;
+
+/// <summary>
+/// Attached as a component; Unity creates it, never a constructor call.
+/// </summary>
+[Serializable]
+public class AdLoader : MonoBehaviour
+{
+}

@@ -1,0 +1,36 @@
+using System;
+using Boo.Lang;
+using UnityEngine;
+
+[Serializable]
+public class Splash : MonoBehaviour
+{
+    public TextAsset[] tracks;
+
+    /// <summary>
+    /// This is static, so the flag stays set across scene loads for the rest of the run.
+    /// </summary>
+    public static bool copyDone;
+
+    public Splash()
+    {
+    }
+
+    public virtual void Main()
+    {
+    }
+
+    /// <summary>
+    /// This is the coroutine for Start. It yields objects, so a step can wait a frame or a nested
+    /// routine.
+    /// </summary>
+    [Serializable]
+    internal sealed class StartGenerator : GenericGenerator<object>
+    {
+        internal Splash self;
+
+        public StartGenerator(Splash self_) : base()
+        {
+        }
+    }
+}
