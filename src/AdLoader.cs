@@ -6,7 +6,7 @@ using UnityEngine;
 /// The nested generators below yield WWW, so each step waits for a web request to complete.
 /// </summary>
 [Serializable]
-public class AdLoader : MonoBehaviour
+public partial class AdLoader : MonoBehaviour
 {
     private string adurl;
 

@@ -3,7 +3,7 @@ using Boo.Lang;
 using UnityEngine;
 
 [Serializable]
-public class GameGUI : MonoBehaviour
+public partial class GameGUI : MonoBehaviour
 {
     public GUIStyle timerStyle;
 

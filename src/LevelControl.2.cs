@@ -4,7 +4,6 @@ using UnityEngine;
 /// <summary>
 /// Attached as a component; Unity creates it, never a constructor call.
 /// </summary>
-[Serializable]
-public class LevelControl : MonoBehaviour
+public partial class LevelControl : MonoBehaviour
 {
 }

@@ -3,7 +3,7 @@ using Boo.Lang;
 using UnityEngine;
 
 [Serializable]
-public class LevelControl : MonoBehaviour
+public partial class LevelControl : MonoBehaviour
 {
     public GUIStyle loadingStyle;
 

@@ -3,7 +3,7 @@ using Boo.Lang;
 using UnityEngine;
 
 [Serializable]
-public class Splash : MonoBehaviour
+public partial class Splash : MonoBehaviour
 {
     public TextAsset[] tracks;
 
