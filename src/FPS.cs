@@ -15,14 +15,26 @@ public class FPS : MonoBehaviour
 
     public FPS()
     {
+        updateInterval = 0.5f;
     }
 
     public virtual void Start()
     {
+        timeleft = updateInterval;
     }
 
     public virtual void Update()
     {
+        timeleft -= Time.deltaTime;
+        accum += 1 / Time.deltaTime;
+        frames++;
+        if (timeleft <= 0)
+        {
+            guiText.text = (accum / frames).ToString("F2");
+            timeleft = updateInterval;
+            accum = 0;
+            frames = 0;
+        }
     }
 
     public virtual void Main()

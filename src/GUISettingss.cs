@@ -1,4 +1,7 @@
 using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
 using Boo.Lang;
 using UnityEngine;
 
@@ -225,6 +228,14 @@ public class GUISettingss : MonoBehaviour
 
     public GUISettingss()
     {
+        trackTypes = new string[] { "Official", "Custom", "Online" };
+        deffLevel = new string[] { "Easy", "Normal", "Hard" };
+        selGender = new string[] { "Male", "Female" };
+        selStyle = new string[] { "Style 1", "Style 2", "Style 3" };
+        gameFont = new string[] { "Small", "Medium", "Large" };
+        languages = new string[] { "English", "Spanish" };
+        terrains = new string[] { "Mountains", "Path", "Wood" };
+        stars = new Texture2D[5];
     }
 
     /// <summary>
@@ -306,38 +317,202 @@ public class GUISettingss : MonoBehaviour
 
     public virtual void Start()
     {
+        StartCoroutine(new StartGenerator(this).GetEnumerator());
     }
 
     public virtual void Update()
     {
+        if (trackType != previousTrackType)
+        {
+            previousTrackType = trackType;
+            LoadTrackList();
+            GetIndexFromName();
+            UpdateTempTrackImage();
+        }
     }
 
     public virtual void OnGUI()
     {
+        GUI.skin = skintop;
+        trackType = GUI.Toolbar(new Rect(20, 20, 480, 40), trackType, trackTypes);
+        int chosen = listIndex;
+        GUI.skin = skinArrowLeft;
+        if (GUI.Button(new Rect(20, 150, 35, 40), "<"))
+        {
+            chosen = Math.Max(listIndex - 1, 0);
+        }
+        GUI.skin = skinArrowRight;
+        if (GUI.Button(new Rect(465, 150, 35, 40), ">"))
+        {
+            chosen = Math.Min(listIndex + 1, trackList.Length - 1);
+        }
+        for (i = (int)trackSliderPos; i < Math.Min(trackList.Length, (int)trackSliderPos + 5); i++)
+        {
+            float top = 70 + 45 * (i - (int)trackSliderPos);
+            GUI.skin = i == listIndex ? skinmiddle : skinrest;
+            if (GUI.Button(new Rect(60, top, 360, 40), trackList[i]))
+            {
+                chosen = i;
+            }
+            foreach (string entry in trackTimeList)
+            {
+                if (entry.Split(';')[0] == trackList[i])
+                {
+                    GUI.DrawTexture(new Rect(425, top, 35, 35), checkedImage);
+                }
+            }
+        }
+        if (chosen != listIndex && chosen >= 0)
+        {
+            listIndex = chosen;
+            trackName = trackList[listIndex];
+            trackSliderPos = Math.Clamp(listIndex - 2, 0, trackSliderMaxPos);
+            UpdateTempTrackImage();
+        }
+        GUI.skin = skinImage;
+        GUI.DrawTexture(new Rect(520, 20, 240, 160), isImageLoaded ? trackImage : loadingImage);
+        GUI.skin = skinrest;
+        GUI.Label(new Rect(770, 20, 250, 30), "Author: " + trackAuthor);
+        GUI.Label(new Rect(770, 50, 250, 30), "Terrain: " + terrains[selectedTerrain]);
+        GUI.Label(new Rect(770, 80, 250, 30), "Elements: " + totalCount + " (static " + totalSta + ", dynamic " + totalDyn + ")");
+        GUI.Label(new Rect(770, 110, 250, 30), "Weight: " + totalWeight + " / " + maximumTotalWeight);
+        if (LockControl.checkflag && !LockControl.check)
+        {
+            GUI.Label(new Rect(770, 140, 250, 30), "Locked");
+        }
+        for (i = 0; i < stars.Length; i++)
+        {
+            GUI.DrawTexture(new Rect(520 + 30 * i, 185, 25, 25), stars[i]);
+        }
+        GUI.skin = skincenter;
+        difficulty = GUI.Toolbar(new Rect(20, 300, 480, 35), difficulty, deffLevel);
+        gender = GUI.Toolbar(new Rect(20, 340, 480, 35), gender, selGender);
+        riderStyle = GUI.Toolbar(new Rect(20, 380, 480, 35), riderStyle, selStyle);
+        selectionFont = GUI.Toolbar(new Rect(20, 420, 480, 35), selectionFont, gameFont);
+        selectionLanguage = GUI.Toolbar(new Rect(20, 460, 480, 35), selectionLanguage, languages);
+        invertControls = GUI.Toggle(new Rect(520, 300, 240, 30), invertControls, "Invert controls");
+        showControls = GUI.Toggle(new Rect(520, 340, 240, 30), showControls, "Show controls");
+        showInstructions = GUI.Toggle(new Rect(520, 380, 240, 30), showInstructions, "Show instructions");
+        fastRender = GUI.Toggle(new Rect(520, 420, 240, 30), fastRender, "Fast render");
+        GUI.Label(new Rect(20, 520, 150, 30), "Effects volume");
+        volumeFX = GUI.HorizontalSlider(new Rect(170, 525, 300, 20), volumeFX, 0, 1);
+        GUI.Label(new Rect(20, 560, 150, 30), "Music volume");
+        volumeBG = GUI.HorizontalSlider(new Rect(170, 565, 300, 20), volumeBG, 0, 1);
+        GUI.skin = skinleft;
+        if (GUI.Button(new Rect(520, 560, 150, 40), "Reset"))
+        {
+            ResetCompletedTrack();
+        }
+        GUI.skin = skinright;
+        if (GUI.Button(new Rect(Screen.width - 170, Screen.height - 70, 150, 50), "Back"))
+        {
+            Application.LoadLevel("Menu");
+        }
     }
 
+    /// <summary>
+    /// Lists the tracks of the current type: official in Tracks/, custom in Custom/, online in Online/.
+    /// </summary>
     public virtual void LoadTrackList()
     {
+        string folder = Path.Combine(Application.persistentDataPath, new string[] { "Tracks", "Custom", "Online" }[trackType]);
+        trackList = Directory.Exists(folder) ? Directory.GetFiles(folder, "*.txt").Select(Path.GetFileNameWithoutExtension).OrderBy(n => n, StringComparer.Ordinal).ToArray() : new string[0];
+        trackSliderMaxPos = Math.Max(0, trackList.Length - 5);
     }
 
+    /// <summary>
+    /// Reads the selected track's header (author;terrain;version;totalWeight, no version in old
+    /// files) and counts its element lines, static and dynamic; loads its preview when there is one.
+    /// </summary>
     public virtual void UpdateTempTrackImage()
     {
+        string path = Path.Combine(Application.persistentDataPath, new string[] { "Tracks", "Custom", "Online" }[trackType], trackName);
+        trackAuthor = "";
+        totalCount = 0;
+        totalWeight = 0;
+        totalSta = 0;
+        totalDyn = 0;
+        rating = 0;
+        isImageLoaded = false;
+        if (File.Exists(path + ".txt"))
+        {
+            string[] lines = File.ReadAllLines(path + ".txt");
+            string[] header = lines[0].Split(';');
+            trackAuthor = header[0];
+            selectedTerrain = int.Parse(header[1]);
+            totalWeight = int.Parse(header[header.Length - 1]);
+            foreach (string line in lines.Skip(1).Where(l => l.Length > 0 && !l.StartsWith("L;")))
+            {
+                totalCount++;
+                if (header.Length > 3 && line.Split(';')[4] == "1")
+                {
+                    totalDyn++;
+                }
+                else
+                {
+                    totalSta++;
+                }
+            }
+        }
+        if (File.Exists(path + ".png"))
+        {
+            trackImage = new Texture2D(1, 1);
+            isImageLoaded = trackImage.LoadImage(File.ReadAllBytes(path + ".png"));
+        }
+        RatingToStars();
     }
 
     public virtual void ResetCompletedTrack()
     {
+        for (i = trackTimeList.Count - 1; i >= 0; i--)
+        {
+            if (((string)trackTimeList[i]).Split(';')[0] == trackName)
+            {
+                trackTimeList.RemoveAt(i);
+            }
+        }
+        PlayerPrefs.SetString("times", string.Join("|", trackTimeList.ToArray()));
+        PlayerPrefs.Save();
     }
 
+    /// <summary>
+    /// Selects trackName in the list, or the first track when the list does not hold it.
+    /// </summary>
     public virtual void GetIndexFromName()
     {
+        listIndex = Math.Max(Array.IndexOf(trackList, trackName), 0);
+        trackName = trackList.Length > 0 ? trackList[listIndex] : "";
+        trackSliderPos = Math.Clamp(listIndex - 2, 0, trackSliderMaxPos);
     }
 
     public virtual void RatingToStars()
     {
+        for (i = 0; i < stars.Length; i++)
+        {
+            stars[i] = rating >= i + 1 ? fullstar : rating >= i + 0.5f ? halfstar : emptystar;
+        }
     }
 
+    /// <summary>
+    /// Makes trackName a file name: characters that a file name cannot hold go, the first letter is
+    /// upper case.
+    /// </summary>
     public virtual void FixTrackName()
     {
+        trackName2 = "";
+        foreach (char c in trackName)
+        {
+            if (Array.IndexOf(Path.GetInvalidFileNameChars(), c) < 0)
+            {
+                trackName2 += c;
+            }
+        }
+        if (trackName2.Length > 0)
+        {
+            firstChar = char.ToUpper(trackName2[0]);
+            trackName2 = firstChar + trackName2.Substring(1);
+        }
+        trackName = trackName2;
     }
 
     public virtual void Main()
@@ -355,6 +530,33 @@ public class GUISettingss : MonoBehaviour
 
         public StartGenerator(GUISettingss self_) : base()
         {
+            self = self_;
+        }
+
+        public override IEnumerator<object> GetEnumerator()
+        {
+            volumeFX = PlayerPrefs.GetFloat("volumeFX", volumeFX);
+            volumeBG = PlayerPrefs.GetFloat("volumeBG", volumeBG);
+            difficulty = PlayerPrefs.GetInt("difficulty", difficulty);
+            gender = PlayerPrefs.GetInt("gender", gender);
+            riderStyle = PlayerPrefs.GetInt("riderStyle", riderStyle);
+            selectionFont = PlayerPrefs.GetInt("font", selectionFont);
+            selectionLanguage = PlayerPrefs.GetInt("language", selectionLanguage);
+            invertControls = PlayerPrefs.GetInt("invertControls", 0) == 1;
+            showControls = PlayerPrefs.GetInt("showControls", 0) == 1;
+            showInstructions = PlayerPrefs.GetInt("showInstructions", 0) == 1;
+            fastRender = PlayerPrefs.GetInt("fastRender", 0) == 1;
+            trackName = PlayerPrefs.GetString("trackName", trackName);
+            trackType = PlayerPrefs.GetInt("trackType", trackType);
+            trackTimeList = new UnityScript.Lang.Array();
+            trackTimeList.AddRange(PlayerPrefs.GetString("times", "").Split('|', StringSplitOptions.RemoveEmptyEntries));
+            ratedTracks = new UnityScript.Lang.Array();
+            ratedTracks.AddRange(PlayerPrefs.GetString("rated", "").Split('|', StringSplitOptions.RemoveEmptyEntries));
+            self.previousTrackType = trackType;
+            self.LoadTrackList();
+            self.GetIndexFromName();
+            self.UpdateTempTrackImage();
+            yield break;
         }
     }
 

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Boo.Lang;
 using UnityEngine;
 
@@ -11,6 +12,7 @@ public class Loading : MonoBehaviour
 
     public virtual void Start()
     {
+        StartCoroutine(new StartGenerator().GetEnumerator());
     }
 
     public virtual void Main()
@@ -25,6 +27,12 @@ public class Loading : MonoBehaviour
     {
         public StartGenerator() : base()
         {
+        }
+
+        public override IEnumerator<object> GetEnumerator()
+        {
+            yield return null;
+            Application.LoadLevel(GUINavegation.gotoGame ? "Game" : "Editor");
         }
     }
 }

@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using Boo.Lang;
 using UnityEngine;
 
@@ -25,14 +26,19 @@ public class PlayIntroSound : MonoBehaviour
 
     public virtual void Awake()
     {
+        audio.volume = GUISettingss.volumeFX;
     }
 
     public virtual void Start()
     {
+        audio.Play();
+        StartCoroutine(new WaitGenerator().GetEnumerator());
     }
 
     public virtual void OnGUI()
     {
+        GUI.DrawTexture(new Rect(Screen.width / 2 - 256, Screen.height / 2 - 128, 512, 256), MyLogoHD);
+        GUI.Label(new Rect(10, Screen.height - 30, 300, 20), gameversion, CustomText);
     }
 
     public virtual void Main()
@@ -44,6 +50,12 @@ public class PlayIntroSound : MonoBehaviour
     {
         public WaitGenerator() : base()
         {
+        }
+
+        public override IEnumerator<WaitForSeconds> GetEnumerator()
+        {
+            yield return new WaitForSeconds(3);
+            Application.LoadLevel("Menu");
         }
     }
 }

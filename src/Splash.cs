@@ -1,4 +1,7 @@
 using System;
+using System.Collections;
+using System.Collections.Generic;
+using System.IO;
 using Boo.Lang;
 using UnityEngine;
 
@@ -16,6 +19,11 @@ public partial class Splash : MonoBehaviour
     {
     }
 
+    public virtual IEnumerator Start()
+    {
+        return new StartGenerator(this).GetEnumerator();
+    }
+
     public virtual void Main()
     {
     }
@@ -31,6 +39,23 @@ public partial class Splash : MonoBehaviour
 
         public StartGenerator(Splash self_) : base()
         {
+            self = self_;
+        }
+
+        public override IEnumerator<object> GetEnumerator()
+        {
+            if (!copyDone)
+            {
+                string folder = Path.Combine(Application.persistentDataPath, "Tracks");
+                Directory.CreateDirectory(folder);
+                foreach (TextAsset track in self.tracks)
+                {
+                    File.WriteAllText(Path.Combine(folder, track.name + ".txt"), track.text);
+                }
+                copyDone = true;
+            }
+            yield return null;
+            Application.LoadLevel("Intro");
         }
     }
 }

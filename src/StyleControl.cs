@@ -13,6 +13,7 @@ public class StyleControl : MonoBehaviour
 
     public virtual void Start()
     {
+        renderer.material.mainTexture = styleTextures[GUISettingss.riderStyle];
     }
 
     public virtual void Main()

@@ -113,7 +113,7 @@ namespace UnityEngine
     public static class GUI
     {
         public static GUISkin skin;
-        public static string click;
+        public static string click, typed;
         public static List<string> drawn = new List<string>();
 
         private static bool Draw(string kind, Rect r, string text)
@@ -169,7 +169,7 @@ namespace UnityEngine
     {
         public float fieldOfView = 60;
 
-        public static Camera main { get { return Player.Live().Select(b => b.GetComponent<Camera>()).FirstOrDefault(c => c != null && c.gameObject.tag == "MainCamera"); } }
+        public static Camera main { get { return GameObject.all.Where(g => g.active && g.tag == "MainCamera").Select(g => g.GetComponent<Camera>()).FirstOrDefault(c => c != null); } }
 
         public Ray ScreenPointToRay(Vector3 position)
         {

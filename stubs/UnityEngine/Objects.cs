@@ -32,7 +32,7 @@ namespace UnityEngine
 
     public class GameObject : Object
     {
-        internal static List<GameObject> all = new List<GameObject>();
+        public static List<GameObject> all = new List<GameObject>();
         internal List<Component> components = new List<Component>();
         public string tag = "Untagged";
         public bool active = true;
