@@ -1,14 +1,11 @@
 // Stand-in for the Unity player's services (UnityEngine): time, input, screen, application, saved
-// preferences, immediate-mode GUI, camera picking, web requests and the plain holders for audio, art
-// and physics. The host (example/ or a test) sets the input and reads what the GUI drew.
+// preferences, immediate-mode GUI, camera picking and plain holders for audio, art and physics.
+// The host (example/ or a test) sets the input and reads what the GUI drew.
 using System;
 using System.Collections.Generic;
 using System.Globalization;
 using System.IO;
 using System.Linq;
-using System.Net.Http;
-using System.Text;
-using System.Threading.Tasks;
 
 namespace UnityEngine
 {
@@ -232,10 +229,9 @@ namespace UnityEngine
 
     public class Texture2D : Texture
     {
-        public int width, height;
         internal byte[] encoded;
 
-        public Texture2D(int width, int height) { this.width = width; this.height = height; }
+        public Texture2D(int width, int height) { }
 
         /// <summary>Keeps the encoded image as the texture's content.</summary>
         public bool LoadImage(byte[] data)
@@ -276,39 +272,8 @@ namespace UnityEngine
         public void PlayOneShot(AudioClip clip) { lastOneShot = clip; }
     }
 
-    /// <summary>A web request over HTTP, or a file:// read, running in the background until isDone.</summary>
-    public class WWW
-    {
-        private static readonly HttpClient client = new HttpClient();
-        private readonly Task<byte[]> request;
-
-        public WWW(string url)
-        {
-            request = url.StartsWith("file://") ? File.ReadAllBytesAsync(url.Substring(7)) : client.GetByteArrayAsync(url);
-        }
-
-        public WWW(string url, WWWForm form)
-        {
-            request = client.PostAsync(url, new FormUrlEncodedContent(form.fields)).ContinueWith(r => r.Result.Content.ReadAsByteArrayAsync().Result);
-        }
-
-        public bool isDone { get { return request.IsCompleted; } }
-
-        public string error { get { return request.IsFaulted ? request.Exception.InnerException.Message : null; } }
-
-        public byte[] bytes { get { return request.Result; } }
-
-        public string text { get { return Encoding.UTF8.GetString(bytes); } }
-    }
-
-    public class WWWForm
-    {
-        internal Dictionary<string, string> fields = new Dictionary<string, string>();
-
-        public void AddField(string fieldName, string value) { fields[fieldName] = value; }
-    }
-
     // Held only: src/ declares these, and no engine part behind them runs here.
+    public class WWW { }
     public class Rigidbody : Component { }
     public class Collision { public Vector3 relativeVelocity; }
     public class CharacterJoint : Component { }
