@@ -14,7 +14,14 @@ while (!Player.quit && (line = Console.ReadLine()) != null)
     var arg = line.Substring(word[0].Length).Trim();
     switch (word[0])
     {
-        case "frames": for (var n = (int)Number(1); n > 0 && !Player.quit; n--) Player.Step(); break;
+        case "frames":
+            for (var n = (int)Number(1); n > 0 && !Player.quit; n--)
+            {
+                var before = Application.loadedLevelName;
+                Player.Step();
+                if (Application.loadedLevelName != before) Console.WriteLine("loaded " + Application.loadedLevelName);
+            }
+            break;
         case "screen": GUI.drawn.ForEach(Console.WriteLine); break;
         case "click": GUI.click = arg; break;
         case "type": GUI.typed = arg; break;
