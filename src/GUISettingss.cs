@@ -244,11 +244,11 @@ public class GUISettingss : MonoBehaviour
     /// </summary>
     static GUISettingss()
     {
-        maxCubeHeight = (float)3;
-        maxLineHeight = (float)3;
+        maxCubeHeight = 3f;
+        maxLineHeight = 3f;
         lineWidth = 1.1f;
         blockSize = 0.35f;
-        deltaObjectPos = (float)0;
+        deltaObjectPos = 0f;
         isObjectInstanced = false;
         objectsWindowRect = new Rect(0f, 0f, 200f, 200f);
         isSaving = false;
@@ -259,7 +259,7 @@ public class GUISettingss : MonoBehaviour
         maxObstacleAngle = 90f;
         // Starts as an empty list so callers can add items without checking for null first.
         selectedObjects = new UnityScript.Lang.Array();
-        obstacleRotation = (float)0;
+        obstacleRotation = 0f;
         gridSeparation = 10f;
         isTerrainLoaded = false;
         isGhostByke = false;
@@ -267,8 +267,8 @@ public class GUISettingss : MonoBehaviour
         // this 6500 limit.
         maximumTotalWeight = 6500;
         currentTotalWeight = 0;
-        minCamPosZ = (float)100;
-        maxCamPosZ = (float)-100;
+        minCamPosZ = 100f;
+        maxCamPosZ = -100f;
         limCamPosX = 50f;
         limCamPosY = 50f;
         cameraSpeed = 200f;
@@ -282,10 +282,7 @@ public class GUISettingss : MonoBehaviour
         trackList = new string[0];
         // This array starts with one entry rather than none, so its length is 1 before any online
         // list arrives.
-        onlineTrackList = new string[1]
-                          {
-                          ""
-                          };
+        onlineTrackList = new string[] { "" };
         customTrackList = new string[0];
         listIndex = 0;
         birdLimitX = 125.0f;
